@@ -127,12 +127,12 @@ namespace WizConnectionNS.NavigTop
             }
         }
 
-        public bool SetStack(VPageBackStackInfoStack _vpgeBSInfoStack, VMLPageBase actPage)
+        public bool SetStack(VPageBackStackInfoStack _backStack, VMLPageBase actPage)
         {
             bool _retVal = false;
 
             // A null stack changes nothing, not even the title, and reports failure.
-            if (_vpgeBSInfoStack == null)
+            if (_backStack == null)
             {
                 return (false);
             }
@@ -145,7 +145,7 @@ namespace WizConnectionNS.NavigTop
 
             // Back is enabled only when at least one page is stacked: an empty stack gives false,
             // and one entry gives true.
-            if (_vpgeBSInfoStack.Count() > 0)
+            if (_backStack.Count() > 0)
             {
                 _retVal = true;
             }

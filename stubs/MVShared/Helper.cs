@@ -20,7 +20,7 @@ namespace MVShared.MView.Helper
 {
     public interface IVMLNavigTop
     {
-        bool SetStack(VPageBackStackInfoStack _vpgeBSInfoStack, VMLPageBase actPage);
+        bool SetStack(VPageBackStackInfoStack _backStack, VMLPageBase actPage);
     }
 
     public class VMNavigTop : VMPageBase
